@@ -1,0 +1,6 @@
+namespace healthmon.UpdateService {
+    public class ComponentsInfoRequest { }
+    public class ComponentsInfoResponse { }
+    public class SignZipInstallerRequest { }
+    public class SignZipInstallerResponse { }
+}
